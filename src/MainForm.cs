@@ -1152,7 +1152,7 @@ namespace PingApps
             int totalCount = Convert.ToInt32(h["successCount"]);
 
 			ArrayList roundtriptime = new ArrayList();
-			roundtriptime = (ArrayList)h["RoundTripTime"];
+			roundtriptime = (ArrayList)h["RountTripTime"];
 
 			ArrayList TTL = (ArrayList)h["TTL"];
 
@@ -2714,7 +2714,12 @@ namespace PingApps
 
 				control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
 				string fileName2 = dateValue + fileName;
-				bitmap.Save(fileName);
+				// Saved through a stream that File.Create opens, so the startup path is mapped the
+				// same way as for the other files.
+				using (FileStream stream = File.Create(fileName))
+				{
+					bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+				}
 				
 				bitmap.Dispose();
 			}
@@ -2769,6 +2774,11 @@ namespace PingApps
 
 			if (result == (DialogResult.OK))
 			{
+				serverName = thresholdConfig.txt_servername.Text;
+				serverPort = thresholdConfig.txt_serverport.Text;
+				userName = thresholdConfig.txt_username.Text;
+				passWord = thresholdConfig.txt_password.Text;
+				writeServerValues(serverName, serverPort, userName, passWord);
 			}
 
 
@@ -3364,7 +3374,7 @@ namespace PingApps
 			this.email_pbbox.TabIndex = 36;
 			this.email_pbbox.TabStop = false;
 			this.toolTip1.SetToolTip(this.email_pbbox, "Email");
-			this.email_pbbox.Click += new System.EventHandler(this.email_pbclick);
+			this.email_pbbox.Click += new System.EventHandler(this.email_lbl_Click);
 			this.email_pbbox.MouseDown += new System.Windows.Forms.MouseEventHandler(this.email_pbbox_MouseClick);
 			this.email_pbbox.MouseHover += new System.EventHandler(this.email_pbbox_MouseHover);
 			this.email_pbbox.MouseLeave += new System.EventHandler(this.email_pbbox_MouseLeave);

@@ -100,7 +100,7 @@ namespace PingApps
             int TTLtotal = 0;
 
             Ping pingSender = new Ping();
-            PingOptions options = null;
+            PingOptions options = new PingOptions();
 
             /* The Y - Axis values of the graph responses that needs 
              * to be made available for plotting in the curseView graph.
@@ -117,7 +117,7 @@ namespace PingApps
             /* ICMP sending code start */
             try
             {
-                // options is null, so the default TTL and fragmentation settings are used.
+                // options holds the default TTL and fragmentation settings.
                 PingReply reply = pingSender.Send(hostName, timeout, buffer, options);
 
                 roundTripTimeList = new ArrayList();
