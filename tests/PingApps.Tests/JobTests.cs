@@ -192,8 +192,8 @@ namespace PingApps.Tests
 				Assert.Equal(0, Grid(form).RowCount);
 				Assert.Null(Get<WinChartViewer>(form, "winChartViewer1").Image);
 				Assert.Empty(Get<ArrayList>(form, "hostArray"));
-				Assert.Equal(0, Get<Hashtable>(form, "newHostValueHash").Count);
-				Assert.Equal(0, Get<TableLayoutPanel>(form, "tableLayoutPanel1").Controls.Count);
+				Assert.Empty(Get<Hashtable>(form, "newHostValueHash"));
+				Assert.Empty(Get<TableLayoutPanel>(form, "tableLayoutPanel1").Controls);
 				Assert.False(Get<Button>(form, "startbtn").Enabled);
 			}
 		}
