@@ -1711,6 +1711,12 @@ namespace PingApps
 			}
 		}
 
+		// Mono's grid reads the clicked cell again after CellMouseClick, so a row is removed only afterwards.
+		private void dataGridView1_CellMouseClickPosted(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+		{
+			BeginInvoke(new System.Windows.Forms.DataGridViewCellMouseEventHandler(dataGridView1_CellMouseClick), sender, e);
+		}
+
 		private void ClearAll_Click_1(object sender, EventArgs e)
 		{
 			if (timer1.Enabled)
@@ -1731,6 +1737,11 @@ namespace PingApps
 				if (hostArray.Count > 0)
 				{
 					hostArray.Clear();
+				}
+
+				if (hostArrayHash.Count > 0)
+				{
+					hostArrayHash.Clear();
 				}
 
 				if (hostdoubleArray.Count > 0)
@@ -3827,7 +3838,7 @@ namespace PingApps
 			this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dataGridView1.Size = new System.Drawing.Size(688, 234);
 			this.dataGridView1.TabIndex = 38;
-			this.dataGridView1.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView1_CellMouseClick);
+			this.dataGridView1.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView1_CellMouseClickPosted);
 			this.dataGridView1.CellMouseMove += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView1_Cell_Mousemove);
 			this.dataGridView1.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellMouseLeave);
 			this.dataGridView1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridView1_CellFormatting);

@@ -58,10 +58,17 @@ namespace PingApps.Tests
 			}
 		}
 
+		/// <summary>
+		/// Presses and clicks the row's delete icon through the grid's own mouse handling.
+		/// </summary>
 		static void DeleteRow(MainForm form, int row)
 		{
-			Grid(form).Rows[row].Selected = true;
-			Call(form, "dataGridView1_CellMouseClick", form, new DataGridViewCellMouseEventArgs(8, row, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+			DataGridView grid = Grid(form);
+			Rectangle cell = grid.GetCellDisplayRectangle(8, row, false);
+			MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+			Call(grid, "OnMouseDown", click);
+			Call(grid, "OnMouseClick", click);
+			Application.DoEvents();
 		}
 
 		[Fact]
@@ -160,8 +167,9 @@ namespace PingApps.Tests
 		{
 			using (MainForm form = Open("127.0.0.1", "localhost"))
 			{
-				DeleteRow(form, 0);
-				Assert.Equal(new[] { "localhost" }, File.ReadAllLines(StartupFile("ServerData.sdf")));
+				DeleteRow(form, 1);
+				Assert.Equal(1, Grid(form).RowCount);
+				Assert.Equal(new[] { "127.0.0.1" }, File.ReadAllLines(StartupFile("ServerData.sdf")));
 				Assert.True(Get<Button>(form, "startbtn").Enabled);
 
 				DeleteRow(form, 0);
@@ -195,6 +203,12 @@ namespace PingApps.Tests
 				Assert.Empty(Get<Hashtable>(form, "newHostValueHash"));
 				Assert.Empty(Get<TableLayoutPanel>(form, "tableLayoutPanel1").Controls);
 				Assert.False(Get<Button>(form, "startbtn").Enabled);
+
+				Add(form, "localhost");
+				Click(form, "ClearAll_Click_1");
+				Assert.Null(AddNotice(form, "localhost"));
+				Assert.Equal("localhost", Cell(form, 0, 0));
+				Assert.Equal(new[] { "localhost" }, File.ReadAllLines(StartupFile("ServerData.sdf")));
 			}
 		}
 
