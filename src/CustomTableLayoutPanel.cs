@@ -25,8 +25,7 @@ namespace PingApps
 
 
         /// <summary>
-        /// A gradient brush is built here, but the panel shows whatever base.OnPaintBackground
-        /// paints.
+        /// Paints the gradient from TopColor to BottomColor over the whole panel.
         /// </summary>
         protected override void OnPaintBackground(PaintEventArgs e)
         {
@@ -40,6 +39,9 @@ namespace PingApps
             LinearGradientBrush background = 
                 new LinearGradientBrush(new Rectangle(0, 0, this.Width, this.Height),
                 topColor, bottomColor, mode);
+
+            g.FillRectangle(background, backgroundBounds);
+            background.Dispose();
         }
 
         /// <summary>

@@ -94,6 +94,7 @@ namespace PingApps
                 
                 // This sets the label fill color
                 g.FillRectangle(background, backgroundBounds);
+                background.Dispose();
             }
         }
     }

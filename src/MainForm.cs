@@ -756,6 +756,7 @@ namespace PingApps
             base.OnPaint(e);
             Graphics g = e.Graphics;
             Pen myPen = new Pen(Color.Black);
+            SolidBrush barBrush = new SolidBrush(Color.FromArgb(65, 71, 87));
             int H = this.Height;
             int W = this.Width;
             GraphicsPath gp = new GraphicsPath();
@@ -769,10 +770,13 @@ namespace PingApps
             gp.AddLine(new Point(30, 0), new Point(W - 30, 0));
             gp.CloseFigure();
             this.Region = new Region(gp);
-            g.FillRectangle(new SolidBrush(Color.FromArgb(65, 71, 87)), new Rectangle(0, 0, W, 45));
-            g.FillRectangle(new SolidBrush(Color.FromArgb(65, 71, 87)), new Rectangle(0, 700, W, 45)); 
-            g.FillRectangle(new SolidBrush(Color.FromArgb(65, 71, 87)), new Rectangle(0, 10, 20, H));
-            g.FillRectangle(new SolidBrush(Color.FromArgb(65, 71, 87)), new Rectangle(705, 0, 20, H));
+            g.FillRectangle(barBrush, new Rectangle(0, 0, W, 45));
+            g.FillRectangle(barBrush, new Rectangle(0, 700, W, 45)); 
+            g.FillRectangle(barBrush, new Rectangle(0, 10, 20, H));
+            g.FillRectangle(barBrush, new Rectangle(705, 0, 20, H));
+            barBrush.Dispose();
+            myPen.Dispose();
+            gp.Dispose();
         }
 	
 		/// <summary>
@@ -1197,32 +1201,37 @@ namespace PingApps
             // Counts in h are added to a running total kept per result host name, so the grid
             // shows totals since start rather than the last batch. For example, a stored 4 plus a
             // reported 1 gives 5. A name seen for the first time starts at the reported count.
-            if (FHash.Contains(hostName))
+            // Held on this form's monitor, as the row update below is, so two results that
+            // arrive together do not lose a count.
+            lock (this)
             {
+                if (FHash.Contains(hostName))
+                {
                 
-                failureCount += Convert.ToInt32(FHash[hostName]);
-                FHash[hostName] = failureCount;
+                    failureCount += Convert.ToInt32(FHash[hostName]);
+                    FHash[hostName] = failureCount;
 
-            }
-            else
-            {
-                FHash.Add(hostName, failureCount);
+                }
+                else
+                {
+                    FHash.Add(hostName, failureCount);
                    
-            }
+                }
 
 
-            //XHash
-            if (XHash.Contains(hostName))
-            {
+                //XHash
+                if (XHash.Contains(hostName))
+                {
                          
-                successCount += Convert.ToInt32(XHash[hostName]);
-                XHash[hostName] = successCount;
+                    successCount += Convert.ToInt32(XHash[hostName]);
+                    XHash[hostName] = successCount;
 
-            }
-            else
-            {
-                XHash.Add(hostName, successCount);
+                }
+                else
+                {
+                    XHash.Add(hostName, successCount);
 
+                }
             }
 
 			// Finds the chart key, which is the inner IP key of newHostValueHash equal to the
@@ -1395,7 +1404,8 @@ namespace PingApps
 				
 				if(numeric)
                 {
-					if (hostNameArray.Length > 0 && hostName.Length > 8)
+					// The shortest dotted address, n.n.n.n, has seven characters.
+					if (hostNameArray.Length > 0 && hostName.Length > 6)
                     {
 						// IPAddress.TryParse also accepts IPv6 text and shortened IPv4 forms, so
 						// valid means parseable, not four dotted parts.
@@ -3847,7 +3857,6 @@ namespace PingApps
 			this.dataGridView1.MouseLeave += new System.EventHandler(this.dataGridView1_MouseLeave);
 			this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
 			this.dataGridView1.Click += new System.EventHandler(this.dgv1_click);
-			this.dataGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
 			// 
 			// Column1
 			// 

@@ -169,6 +169,8 @@ namespace PingApps
                 options.Ttl++;
             }
 
+            pingSender.Dispose();
+
             // Raised even when every hop failed; the handler must be attached before this call.
             traceDs(traceArrayList);
         }

@@ -27,8 +27,8 @@ namespace PingApps
         int badCount = 0;
         MainForm Frm1;
         /// <summary>
-        /// h is created once per instance and filled with Add, so a second sendPing on the same
-        /// instance throws on the duplicate keys.
+        /// h holds the result of the latest sendPing; each call fills a new table, so a second
+        /// sendPing on the same instance reports again.
         /// </summary>
         Hashtable h = new Hashtable();
         ArrayList roundTripTimeList;
@@ -117,12 +117,12 @@ namespace PingApps
             /* ICMP sending code start */
             try
             {
-                // options holds the default TTL and fragmentation settings.
-                PingReply reply = pingSender.Send(hostName, timeout, buffer, options);
-
                 roundTripTimeList = new ArrayList();
 
                 ttlTimeList = new ArrayList();
+
+                // options holds the default TTL and fragmentation settings.
+                PingReply reply = pingSender.Send(hostName, timeout, buffer, options);
 
                 if (reply == null)
                 {
@@ -133,19 +133,25 @@ namespace PingApps
 
                 if (reply.Status == IPStatus.Success)
                 {
-                    // A DNS lookup runs only on success; if it throws, the catch counts a bad
-                    // attempt, and the result still goes out with empty lists.
-                    IPHostEntry hostEntry = Dns.GetHostEntry(hostName);
+                    // A DNS lookup runs only on success; if it throws, dnsName keeps its value and
+                    // the reply is still counted.
+                    try
+                    {
+                        IPHostEntry hostEntry = Dns.GetHostEntry(hostName);
 
-                    dnsName = hostEntry.HostName.ToString();
+                        dnsName = hostEntry.HostName.ToString();
+                    }
+                    catch (System.Net.Sockets.SocketException)
+                    {
+                    }
 
                     successHostName = hostName;
 
                     SUCCESS++;
 
                     // Records the shared success count from before this ping as the graph label,
-                    // so the first success is labelled 0.
-                    _dataArrayAVG = pingInstance;
+                    // so the first success is labelled 0, and counts this one in the same step.
+                    _dataArrayAVG = Interlocked.Increment(ref pingInstance) - 1;
 
                     long dl = reply.RoundtripTime;
 
@@ -180,8 +186,6 @@ namespace PingApps
                     {
                         bufferSize = 32;
                     }
-
-                    pingInstance++;
                 }
                 else if (reply.Status != IPStatus.Success)
                 {
@@ -209,8 +213,11 @@ namespace PingApps
             }
             catch (Exception ex)
             {
-                // After an exception the thread waits a second; once badCount exceeds 3 the method
-                // returns and no result is raised.
+                // A ping that throws, for example for a name that does not resolve, counts as a
+                // failure. The thread waits a second; once badCount exceeds 3 the method returns
+                // and no result is raised.
+                FAILURE++;
+
                 Thread.Sleep(1000);
 
                 badCount++;
@@ -221,8 +228,14 @@ namespace PingApps
                     return;
                 }
             }
+            finally
+            {
+                pingSender.Dispose();
+            }
 
             #region ICMP RESULTS OVER
+            h = new Hashtable();
+
             // The "RountTripTime" key is spelled this way, and consumers must look it up with the
             // same spelling.
             h.Add("RountTripTime", roundTripTimeList);

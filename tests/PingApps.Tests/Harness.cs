@@ -26,6 +26,10 @@ namespace PingApps.Tests
 		/// Answers pings, one hop behind Silent.
 		/// </summary>
 		public const string Target = "10.213.8.2";
+		/// <summary>
+		/// Answers pings: an address of eight characters that these tests give this machine.
+		/// </summary>
+		public const string Short = "10.7.7.1";
 
 		const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
@@ -157,7 +161,7 @@ namespace PingApps.Tests
 			Run("ip netns add pa_router && ip netns add pa_target"
 				+ " && ip link add pa_h type veth peer name pa_r netns pa_router"
 				+ " && ip link add pa_r2 netns pa_router type veth peer name pa_t netns pa_target"
-				+ " && ip addr add 10.213.7.1/24 dev pa_h && ip link set pa_h up"
+				+ " && ip addr add 10.213.7.1/24 dev pa_h && ip addr add 10.7.7.1/32 dev pa_h && ip link set pa_h up"
 				+ " && ip route add 10.213.8.0/24 via 10.213.7.2"
 				+ " && ip netns exec pa_router sh -c 'ip addr add 10.213.7.2/24 dev pa_r && ip addr add 10.213.8.1/24 dev pa_r2"
 				+ " && ip link set pa_r up && ip link set pa_r2 up && sysctl -qw net.ipv4.ip_forward=1 && sysctl -qw net.ipv4.icmp_echo_ignore_all=1'"

@@ -59,14 +59,15 @@ namespace PingApps.Tests
 		}
 
 		/// <summary>
-		/// Presses and clicks the row's delete icon through the grid's own mouse handling.
+		/// Presses and clicks a cell through the grid's own mouse handling.
 		/// </summary>
-		static void DeleteRow(MainForm form, int row)
+		static void ClickCell(MainForm form, int column, int row)
 		{
 			DataGridView grid = Grid(form);
-			Rectangle cell = grid.GetCellDisplayRectangle(8, row, false);
+			Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
 			MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
 			Call(grid, "OnMouseDown", click);
+			Call(grid, "OnMouseUp", click);
 			Call(grid, "OnMouseClick", click);
 			Application.DoEvents();
 		}
@@ -99,6 +100,11 @@ namespace PingApps.Tests
 				Assert.Contains("127.0.0.1", TraceBox(form).Items.Cast<object>());
 				Assert.Equal(new[] { "127.0.0.1" }, File.ReadAllLines(StartupFile("ServerData.sdf")));
 				Assert.True(Get<Button>(form, "startbtn").Enabled);
+
+				// An address of eight characters is added too.
+				MakeTestHosts();
+				Assert.Null(AddNotice(form, Short));
+				Assert.Equal(Short, Cell(form, 1, 0));
 			}
 		}
 
@@ -109,7 +115,7 @@ namespace PingApps.Tests
 			{
 				Assert.Equal("Enter hostname", AddNotice(form, ""));
 				Assert.Equal("Enter valid Ip address", AddNotice(form, "1.2.3.4.5.6"));
-				Assert.Equal("Host does not exist", AddNotice(form, "127.0.1"));
+				Assert.Equal("Host does not exist", AddNotice(form, "127.1"));
 				Assert.Equal(0, Grid(form).RowCount);
 			}
 		}
@@ -167,12 +173,12 @@ namespace PingApps.Tests
 		{
 			using (MainForm form = Open("127.0.0.1", "localhost"))
 			{
-				DeleteRow(form, 1);
+				ClickCell(form, 8, 1);
 				Assert.Equal(1, Grid(form).RowCount);
 				Assert.Equal(new[] { "127.0.0.1" }, File.ReadAllLines(StartupFile("ServerData.sdf")));
 				Assert.True(Get<Button>(form, "startbtn").Enabled);
 
-				DeleteRow(form, 0);
+				ClickCell(form, 8, 0);
 				Assert.Equal(0, Grid(form).RowCount);
 				Assert.Empty(File.ReadAllLines(StartupFile("ServerData.sdf")));
 				Assert.False(Get<Button>(form, "startbtn").Enabled);
@@ -180,7 +186,7 @@ namespace PingApps.Tests
 			using (MainForm form = Open("127.0.0.1"))
 			{
 				StartPinging(form);
-				Assert.Equal("Please stop the PingTool and \n\r click the Delete icon", Notice(() => DeleteRow(form, 0)));
+				Assert.Equal("Please stop the PingTool and \n\r click the Delete icon", Notice(() => ClickCell(form, 8, 0)));
 				Stop(form);
 				Assert.Equal(1, Grid(form).RowCount);
 			}
@@ -320,9 +326,14 @@ namespace PingApps.Tests
 				// A click on the host name in the grid traces it too.
 				Click(form, "ClearAll_Click");
 				Get<TabControl>(form, "trace_tab").SelectedIndex = 0;
-				Call(form, "dataGridView1_CellClick", form, new DataGridViewCellEventArgs(0, 0));
+				TableLayoutPanel status = Get<TableLayoutPanel>(form, "tableLayoutPanel3");
+				int added = 0;
+				status.ControlAdded += delegate { added++; };
+				ClickCell(form, 0, 0);
 				Assert.True(WaitFor(() => hops.Visible));
 				Assert.Contains("   127.0.0.1", TraceTexts(form, "tableLayoutPanel1"));
+				// The status row is built once: the host is traced once.
+				Assert.Equal(status.Controls.Count, added);
 			}
 		}
 

@@ -35,6 +35,13 @@ namespace PingApps.Tests
 			Assert.NotEqual("0", result["ttlAverage"]);
 			Assert.Single((ArrayList)result["RountTripTime"]);
 			Assert.Equal(3, result["gridIndex"]);
+
+			// The same worker reports each further ping in a table of its own.
+			Hashtable first = result;
+			wt.sendPing();
+			Assert.Equal(2, raised);
+			Assert.NotSame(first, result);
+			Assert.Equal("1", result["successCount"]);
 		}
 
 		[Fact]
@@ -112,13 +119,18 @@ namespace PingApps.Tests
 		}
 
 		[Fact]
-		public void CustomTableLayoutPanel_ShowsItsBackColour()
+		public void CustomTableLayoutPanel_PaintsTopToBottomColour()
 		{
 			CustomTableLayoutPanel panel = new CustomTableLayoutPanel();
-			panel.Size = new Size(30, 30);
+			panel.Size = new Size(30, 40);
 			panel.BackColor = Color.Yellow;
+			panel.TopColor = Color.Red;
+			panel.BottomColor = Color.Blue;
 			using (Bitmap shot = Paint(panel))
-				Assert.Equal(Color.Yellow.ToArgb(), shot.GetPixel(15, 15).ToArgb());
+			{
+				AssertNear(Color.Red, shot.GetPixel(15, 0));
+				AssertNear(Color.Blue, shot.GetPixel(15, 39));
+			}
 		}
 
 		[Fact]

@@ -152,6 +152,14 @@ namespace PingApps.Tests
 			Assert.Equal(new[] { "0" }, ((ArrayList)result["RountTripTime"]).Cast<string>());
 			Assert.Equal(Silent, result["ipAddress"]);
 			Assert.Equal(-1.0, result["hostdata"]);
+
+			// A name that does not resolve is a failure too.
+			wt = new workerthread();
+			wt.setHostName("nohost.invalid");
+			wt.sndResult += h => result = h;
+			wt.sendPing();
+			Assert.Equal("0", result["successCount"]);
+			Assert.Equal("1", result["failureCount"]);
 		}
 
 		[Fact]
