@@ -30,7 +30,7 @@ namespace PingApps
         /// h holds the result of the latest sendPing; each call fills a new table, so a second
         /// sendPing on the same instance reports again.
         /// </summary>
-        Hashtable h = new Hashtable();
+        Hashtable h;
         ArrayList roundTripTimeList;
         ArrayList ttlTimeList;
         int pingCount;
