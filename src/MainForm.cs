@@ -1156,7 +1156,7 @@ namespace PingApps
             int totalCount = Convert.ToInt32(h["successCount"]);
 
 			ArrayList roundtriptime = new ArrayList();
-			roundtriptime = (ArrayList)h["RountTripTime"];
+			roundtriptime = (ArrayList)h["RoundTripTime"];
 
 			ArrayList TTL = (ArrayList)h["TTL"];
 

@@ -236,9 +236,7 @@ namespace PingApps
             #region ICMP RESULTS OVER
             h = new Hashtable();
 
-            // The "RountTripTime" key is spelled this way, and consumers must look it up with the
-            // same spelling.
-            h.Add("RountTripTime", roundTripTimeList);
+            h.Add("RoundTripTime", roundTripTimeList);
 
             h.Add("TTL", ttlTimeList);
 

@@ -33,7 +33,7 @@ namespace PingApps.Tests
 			Assert.Equal("loopback", result["givenUserName"]);
 			Assert.Equal("32", result["bufferSize"]);
 			Assert.NotEqual("0", result["ttlAverage"]);
-			Assert.Single((ArrayList)result["RountTripTime"]);
+			Assert.Single((ArrayList)result["RoundTripTime"]);
 			Assert.Equal(3, result["gridIndex"]);
 
 			// The same worker reports each further ping in a table of its own.

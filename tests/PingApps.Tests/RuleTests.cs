@@ -31,7 +31,7 @@ namespace PingApps.Tests
 		static Hashtable Result(string givenUserName, int success, int failure, double rtt)
 		{
 			Hashtable h = new Hashtable();
-			h.Add("RountTripTime", new ArrayList { rtt.ToString() });
+			h.Add("RoundTripTime", new ArrayList { rtt.ToString() });
 			h.Add("TTL", new ArrayList { "64" });
 			h.Add("hostName", "127.0.0.2");
 			h.Add("givenUserName", givenUserName);
@@ -149,7 +149,7 @@ namespace PingApps.Tests
 
 			Assert.Equal("0", result["successCount"]);
 			Assert.Equal("1", result["failureCount"]);
-			Assert.Equal(new[] { "0" }, ((ArrayList)result["RountTripTime"]).Cast<string>());
+			Assert.Equal(new[] { "0" }, ((ArrayList)result["RoundTripTime"]).Cast<string>());
 			Assert.Equal(Silent, result["ipAddress"]);
 			Assert.Equal(-1.0, result["hostdata"]);
 
