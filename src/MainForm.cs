@@ -31,7 +31,7 @@ namespace PingApps
 
 		bool continuePing;
 
-		private double xLableData = 0;
+		private double xLabelData = 0;
 
 		private int colorIndex = 0;
 
@@ -181,7 +181,7 @@ namespace PingApps
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
         private GradientLabel ClearAll;
-        private GradientLabel Refresh_lbl_Click_2;
+        private GradientLabel Refresh_lbl;
 		private System.Windows.Forms.Timer circle_timer;
 		private System.Windows.Forms.PictureBox mainsave_pbbox;
 		private System.Windows.Forms.PictureBox email_pbbox;
@@ -483,11 +483,11 @@ namespace PingApps
 				}
 
 			}
-			// xLableData counts ticks. Pushing it into counters keeps the x values as the last ten
+			// xLabelData counts ticks. Pushing it into counters keeps the x values as the last ten
 			// tick numbers, so after tick 12 counters holds 3 to 12. Before ten ticks the leading
 			// slots stay 0.
-			xLableData ++;
-			shiftData(counters, xLableData);
+			xLabelData ++;
+			shiftData(counters, xLabelData);
 			
 
 		}
@@ -570,11 +570,11 @@ namespace PingApps
 			string delim = ",";
 			string delimter = "";
 
-			string defFile2 = (Application.StartupPath + @"\List.csv");
+			string defFile = (Application.StartupPath + @"\List.csv");
 
-			if (!File.Exists(defFile2))
+			if (!File.Exists(defFile))
 			{
-				using (StreamWriter csvTxtWriter = File.CreateText(defFile2))
+				using (StreamWriter csvTxtWriter = File.CreateText(defFile))
 				{
 					csvTxtWriter.WriteLine("HostName" + delim + "IpAddress" + delim + "Rtt" + delim + "Success Count" + delim + "Failure Count" + delim + "ttl" + delim + "BufferSize" + delim + "CurrentSystemTime");
 					csvTxtWriter.Close();
@@ -614,11 +614,11 @@ namespace PingApps
 			string delim = ",";
 			string delimter = "";
 
-			string defFile2 = (Application.StartupPath + @"\ThresholdList.csv");
+			string defFile = (Application.StartupPath + @"\ThresholdList.csv");
 
-			if (!File.Exists(defFile2))
+			if (!File.Exists(defFile))
 			{
-				using (StreamWriter csvTxtWriter = File.CreateText(defFile2))
+				using (StreamWriter csvTxtWriter = File.CreateText(defFile))
 				{
 					csvTxtWriter.WriteLine("HostName" + delim + "IpAddress" + delim + "Rtt" + delim + "ttl" + delim + "CurrentSystemTime");
 					csvTxtWriter.Close();
@@ -648,11 +648,11 @@ namespace PingApps
             string delim = ",";
             string delimter = "";
 
-            string defFile2 = (Application.StartupPath + @"\FailedList.csv");
+            string defFile = (Application.StartupPath + @"\FailedList.csv");
 
-            if (!File.Exists(defFile2))
+            if (!File.Exists(defFile))
             {
-                using (StreamWriter csvTxtWriter = File.CreateText(defFile2))
+                using (StreamWriter csvTxtWriter = File.CreateText(defFile))
                 {
                     csvTxtWriter.WriteLine("HostName" + delim + "CurrentSystemTime");
                     csvTxtWriter.Close();
@@ -1138,9 +1138,9 @@ namespace PingApps
 		public void processPingResult(Hashtable h)
 		{
 
-			Image s = PingApps.Properties.Resources.status_red;
-            Image s1 = PingApps.Properties.Resources.status_green;
-            Image s2;
+			Image redImage = PingApps.Properties.Resources.status_red;
+            Image greenImage = PingApps.Properties.Resources.status_green;
+            Image statusImage;
 			
 
 			string hostName = null;
@@ -1174,7 +1174,7 @@ namespace PingApps
 
 			string Fvalue = null;
 			string Xvalue = null;
-			string Rvalue = null;
+			string chartKey = null;
 
 			int gridIndex = Convert.ToInt16(h["gridIndex"]);
 
@@ -1235,7 +1235,7 @@ namespace PingApps
             }
 
 			// Finds the chart key, which is the inner IP key of newHostValueHash equal to the
-			// result's hostName. Rvalue stays null when nothing matches, and then no series is
+			// result's hostName. chartKey stays null when nothing matches, and then no series is
 			// shifted below. Fvalue ends as the last DNS name of the matching inner table.
 			foreach (string hostKey in newHostValueHash.Keys)
 			{
@@ -1248,7 +1248,7 @@ namespace PingApps
 					{
 						if (ipKey.Equals(hostName))
 						{
-							Rvalue = ipKey;
+							chartKey = ipKey;
 							foreach (string dnsValue in hostHash.Values)
 							{
 								Fvalue = dnsValue;
@@ -1288,13 +1288,13 @@ namespace PingApps
                 // green after later failures.
                 if( successCount != 0)
                 {
-                    s2 = s1;
+                    statusImage = greenImage;
                     
 
                 }
                 else
                 {
-                    s2 = s;
+                    statusImage = redImage;
                    
                 }
 
@@ -1311,7 +1311,7 @@ namespace PingApps
                         DataGridViewRow row1 = dataGridView1.Rows[ii];
                         // Values follow the grid's column order: host, IP, RTT, success, failed,
                         // TTL, buffer, status image. The buffer column always gets "32" here.
-                        row1.SetValues(givenUserName, Rvalue, datapoints.ToString(), successCount.ToString(), failureCount.ToString(), ttlAverage.ToString(), "32", s2);
+                        row1.SetValues(givenUserName, chartKey, datapoints.ToString(), successCount.ToString(), failureCount.ToString(), ttlAverage.ToString(), "32", statusImage);
                     }
                    
                 
@@ -1321,7 +1321,7 @@ namespace PingApps
                 
 				double[] DataSeriesA = new double[sampleSize];
 
-				DataSeriesA = (double[])hostdoubleArray[Rvalue];
+				DataSeriesA = (double[])hostdoubleArray[chartKey];
 				
 				if (DataSeriesA != null)
 				{
@@ -1934,9 +1934,9 @@ namespace PingApps
 					
 					DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
 
-					short HostNameIpAddress = Convert.ToInt16(row.Cells[3].Value.ToString());
+					short successCount = Convert.ToInt16(row.Cells[3].Value.ToString());
 					short bufferSize = Convert.ToInt16(row.Cells[6].Value.ToString());
-					short rtl = Convert.ToInt16(row.Cells[5].Value.ToString());
+					short ttl = Convert.ToInt16(row.Cells[5].Value.ToString());
 
 					e.Handled = true;
 					Rectangle rect = new Rectangle(e.CellBounds.X, e.CellBounds.Y,
@@ -1952,7 +1952,7 @@ namespace PingApps
 					}
 					if (timer1.Enabled && e.Value != null)
 					{
-						if (rtl == 0)
+						if (ttl == 0)
 						{
 							g.DrawImage(PingApps.Properties.Resources.status_red, new Point(e.CellBounds.Location.X + 15, e.CellBounds.Location.Y + 6));
 						}
@@ -2018,11 +2018,11 @@ namespace PingApps
 		
 		public void getTipoftheday()
 		{
-			Tipform mainform;
-			mainform = new Tipform();
-			mainform.Owner = this;
-			mainform.loadTip(GeneralUtil.gettip());
-			mainform.Show();
+			Tipform tipForm;
+			tipForm = new Tipform();
+			tipForm.Owner = this;
+			tipForm.loadTip(GeneralUtil.gettip());
+			tipForm.Show();
 		}
 
 		/// <summary>
@@ -2563,25 +2563,25 @@ namespace PingApps
 				graphValuePanel.Margin = new Padding(1, 1, 1, 1);
 				tableLayoutPanel1.Controls.Add(graphValuePanel, 3, i + 1);
                 
-                ChartDirector.WinChartViewer lblcolumn8 = new WinChartViewer();
-				lblcolumn8.Dock = DockStyle.Top;
-				lblcolumn8.Width = 330;
-				lblcolumn8.Height = 25;
-				lblcolumn8.Margin= new Padding (0);
+                ChartDirector.WinChartViewer barChartViewer = new WinChartViewer();
+				barChartViewer.Dock = DockStyle.Top;
+				barChartViewer.Width = 330;
+				barChartViewer.Height = 25;
+				barChartViewer.Margin= new Padding (0);
 				tempVariable[0] = Convert.ToDouble(traceRtl);
 				if (tempVariable[0] == -1)
 				{
 					tempVariable[0] = 0;
 				}
-				getBarGraph(lblcolumn8, tempVariable, colourarray, i);
+				getBarGraph(barChartViewer, tempVariable, colourarray, i);
 
-				graphValuePanel.Controls.Add(lblcolumn8);
+				graphValuePanel.Controls.Add(barChartViewer);
 				winChartViewer1.Image = null;
 				SetDoubleBuffered(graphValuePanel);
 				SetDoubleBuffered(lblcolumn7);
 				SetDoubleBuffered(lblcolumn6);
 				SetDoubleBuffered(lblcolumn5);
-				SetDoubleBuffered(lblcolumn8);
+				SetDoubleBuffered(barChartViewer);
 				SetDoubleBuffered(roundedBorderPanel2);
 
 			}
@@ -3028,7 +3028,7 @@ namespace PingApps
 		{
             closebox.Image = PingApps.Properties.Resources.Close_Click;
 		}
-		private void closebox_MouseHOver(object sender, EventArgs e)
+		private void closebox_MouseHover(object sender, EventArgs e)
 		{
 			closebox.Image = PingApps.Properties.Resources.Close_RollOver;
 		}
@@ -3044,7 +3044,7 @@ namespace PingApps
 		{
 			Addbtn.Image = PingApps.Properties.Resources.Add_Click;
 		}
-		private void help_mouse(object sender, EventArgs e)
+		private void help_mouseLeave(object sender, EventArgs e)
 		{
 			help.Image = PingApps.Properties.Resources.help_Defult;
 		}
@@ -3066,19 +3066,19 @@ namespace PingApps
 		}
 		private void Refresh_MouseClick(object sender, MouseEventArgs e)
 		{
-			Refresh_lbl_Click_2.Image = PingApps.Properties.Resources.Refresh_Click;
+			Refresh_lbl.Image = PingApps.Properties.Resources.Refresh_Click;
 		}
 		private void Refresh_MouseOver(object sender, EventArgs e)
 		{
-			Refresh_lbl_Click_2.Image = PingApps.Properties.Resources.Refresh_RollOver;
+			Refresh_lbl.Image = PingApps.Properties.Resources.Refresh_RollOver;
 		}
 		private void Refresh_MouseLeave(object sender, EventArgs e)
 		{
-			Refresh_lbl_Click_2.Image = PingApps.Properties.Resources.refresh;
+			Refresh_lbl.Image = PingApps.Properties.Resources.refresh;
 		}
-		private void Refresh_mouseDown(object sender, MouseEventArgs e)
+		private void Refresh_mouseUp(object sender, MouseEventArgs e)
 		{
-			Refresh_lbl_Click_2.Image = PingApps.Properties.Resources.refresh;
+			Refresh_lbl.Image = PingApps.Properties.Resources.refresh;
 		}
         private void startbtn_mouseup(object sender, MouseEventArgs e)
         {
@@ -3165,7 +3165,7 @@ namespace PingApps
 			CustomTableLayoutPanel customTableLayoutPanel2 = new CustomTableLayoutPanel();
 			this.gradientLabel1 = new GradientLabel();
 			this.ClearAll = new GradientLabel();
-			this.Refresh_lbl_Click_2 = new GradientLabel();
+			this.Refresh_lbl = new GradientLabel();
 			this.timer1 = new System.Windows.Forms.Timer(this.components);
 			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
 			this.closebox = new System.Windows.Forms.PictureBox();
@@ -3266,7 +3266,7 @@ namespace PingApps
 			customTableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 522F));
 			customTableLayoutPanel2.Controls.Add(this.gradientLabel1, 0, 0);
 			customTableLayoutPanel2.Controls.Add(this.ClearAll, 0, 0);
-			customTableLayoutPanel2.Controls.Add(this.Refresh_lbl_Click_2, 0, 0);
+			customTableLayoutPanel2.Controls.Add(this.Refresh_lbl, 0, 0);
 			customTableLayoutPanel2.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
 			customTableLayoutPanel2.Location = new System.Drawing.Point(5, 35);
 			customTableLayoutPanel2.Name = "customTableLayoutPanel2";
@@ -3320,30 +3320,30 @@ namespace PingApps
 			this.ClearAll.MouseHover += new System.EventHandler(this.clear_lbl_mouseHover);
 			this.ClearAll.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ClearAll_MouseUp);
 			// 
-			// Refresh_lbl_Click_2
+			// Refresh_lbl
 			// 
-			this.Refresh_lbl_Click_2.AutoSize = true;
-			this.Refresh_lbl_Click_2.BackColor = System.Drawing.Color.FromArgb(189, 221, 242);
-			this.Refresh_lbl_Click_2.BottomColor = System.Drawing.Color.FromArgb(189, 221, 242);
-			this.Refresh_lbl_Click_2.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.Refresh_lbl_Click_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.Refresh_lbl_Click_2.ForeColor = System.Drawing.Color.FromArgb(27, 79, 116);
-			this.Refresh_lbl_Click_2.GradientEnabled = true;
-			this.Refresh_lbl_Click_2.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			this.Refresh_lbl_Click_2.Image = global::PingApps.Properties.Resources.refresh;
-			this.Refresh_lbl_Click_2.Location = new System.Drawing.Point(0, 0);
-			this.Refresh_lbl_Click_2.Margin = new System.Windows.Forms.Padding(0);
-			this.Refresh_lbl_Click_2.Name = "Refresh_lbl_Click_2";
-			this.Refresh_lbl_Click_2.Size = new System.Drawing.Size(95, 33);
-			this.Refresh_lbl_Click_2.TabIndex = 1;
-			this.Refresh_lbl_Click_2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.toolTip1.SetToolTip(this.Refresh_lbl_Click_2, "Refresh");
-			this.Refresh_lbl_Click_2.TopColor = System.Drawing.Color.FromArgb(190, 223, 240);
-			this.Refresh_lbl_Click_2.Click += new System.EventHandler(this.Refresh_lbl_Click_1);
-			this.Refresh_lbl_Click_2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Refresh_MouseClick);
-			this.Refresh_lbl_Click_2.MouseLeave += new System.EventHandler(this.Refresh_MouseLeave);
-			this.Refresh_lbl_Click_2.MouseHover += new System.EventHandler(this.Refresh_MouseOver);
-			this.Refresh_lbl_Click_2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Refresh_mouseDown);
+			this.Refresh_lbl.AutoSize = true;
+			this.Refresh_lbl.BackColor = System.Drawing.Color.FromArgb(189, 221, 242);
+			this.Refresh_lbl.BottomColor = System.Drawing.Color.FromArgb(189, 221, 242);
+			this.Refresh_lbl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.Refresh_lbl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Refresh_lbl.ForeColor = System.Drawing.Color.FromArgb(27, 79, 116);
+			this.Refresh_lbl.GradientEnabled = true;
+			this.Refresh_lbl.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+			this.Refresh_lbl.Image = global::PingApps.Properties.Resources.refresh;
+			this.Refresh_lbl.Location = new System.Drawing.Point(0, 0);
+			this.Refresh_lbl.Margin = new System.Windows.Forms.Padding(0);
+			this.Refresh_lbl.Name = "Refresh_lbl";
+			this.Refresh_lbl.Size = new System.Drawing.Size(95, 33);
+			this.Refresh_lbl.TabIndex = 1;
+			this.Refresh_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.toolTip1.SetToolTip(this.Refresh_lbl, "Refresh");
+			this.Refresh_lbl.TopColor = System.Drawing.Color.FromArgb(190, 223, 240);
+			this.Refresh_lbl.Click += new System.EventHandler(this.Refresh_lbl_Click_1);
+			this.Refresh_lbl.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Refresh_MouseClick);
+			this.Refresh_lbl.MouseLeave += new System.EventHandler(this.Refresh_MouseLeave);
+			this.Refresh_lbl.MouseHover += new System.EventHandler(this.Refresh_MouseOver);
+			this.Refresh_lbl.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Refresh_mouseUp);
 			// 
 			// timer1
 			// 
@@ -3365,7 +3365,7 @@ namespace PingApps
 			this.closebox.Click += new System.EventHandler(this.closebox_Click);
 			this.closebox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.closebox_MouseClick);
 			this.closebox.MouseLeave += new System.EventHandler(this.closebox_mouseleave);
-			this.closebox.MouseHover += new System.EventHandler(this.closebox_MouseHOver);
+			this.closebox.MouseHover += new System.EventHandler(this.closebox_MouseHover);
 			// 
 			// help
 			// 
@@ -3383,7 +3383,7 @@ namespace PingApps
 			this.toolTip1.SetToolTip(this.help, "help");
 			this.help.Click += new System.EventHandler(this.help_click);
 			this.help.MouseClick += new System.Windows.Forms.MouseEventHandler(this.help_mouseclick);
-			this.help.MouseLeave += new System.EventHandler(this.help_mouse);
+			this.help.MouseLeave += new System.EventHandler(this.help_mouseLeave);
 			this.help.MouseHover += new System.EventHandler(this.help_mouseHover);
 			// 
 			// email_pbbox

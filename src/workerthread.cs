@@ -106,9 +106,9 @@ namespace PingApps
              * to be made available for plotting in the curseView graph.
              * 
              * This variable holds the X axis hostName and Y - Axis RTL values
-             * _dataArrayAVG - Holds the Y - Axis average RTL values*/
+             * _dataLabel - Holds the graph label of the ping*/
             double _dataObj = -1,
-                _dataArrayAVG = -1;
+                _dataLabel = -1;
 
             ArrayList allsuccess = new ArrayList();
             ArrayList allfailure = new ArrayList();
@@ -151,7 +151,7 @@ namespace PingApps
 
                     // Records the shared success count from before this ping as the graph label,
                     // so the first success is labelled 0, and counts this one in the same step.
-                    _dataArrayAVG = Interlocked.Increment(ref pingInstance) - 1;
+                    _dataLabel = Interlocked.Increment(ref pingInstance) - 1;
 
                     long dl = reply.RoundtripTime;
 
@@ -262,7 +262,7 @@ namespace PingApps
             h.Add("hostdata", _dataObj);
 
             // The value stays -1 when no ping succeeded.
-            h.Add("labels", _dataArrayAVG);
+            h.Add("labels", _dataLabel);
 
             h.Add("gridIndex", gridIndex);
 

@@ -482,15 +482,15 @@ namespace PingApps.Tests
 					Tuple.Create("trace_MouseClick", "Trace_btn", Properties.Resources.Trace_Click),
 					Tuple.Create("clear_lbl_mouseHover", "ClearAll", Properties.Resources.ClearAll_RollOver),
 					Tuple.Create("clearAll_MouseClick", "ClearAll", Properties.Resources.ClearAll_Click),
-					Tuple.Create("Refresh_MouseOver", "Refresh_lbl_Click_2", Properties.Resources.Refresh_RollOver),
-					Tuple.Create("Refresh_MouseClick", "Refresh_lbl_Click_2", Properties.Resources.Refresh_Click),
+					Tuple.Create("Refresh_MouseOver", "Refresh_lbl", Properties.Resources.Refresh_RollOver),
+					Tuple.Create("Refresh_MouseClick", "Refresh_lbl", Properties.Resources.Refresh_Click),
 					Tuple.Create("mainsave_pbbox_MouseHover", "mainsave_pbbox", Properties.Resources.Save_rollover),
 					Tuple.Create("mainsave_pbbox_MouseClick", "mainsave_pbbox", Properties.Resources.Save_click),
 					Tuple.Create("email_pbbox_MouseHover", "email_pbbox", Properties.Resources.Email_rollover),
 					Tuple.Create("email_pbbox_MouseClick", "email_pbbox", Properties.Resources.Email_click),
 					Tuple.Create("help_mouseHover", "help", Properties.Resources.help_RollOver),
 					Tuple.Create("help_mouseclick", "help", Properties.Resources.Help_Click),
-					Tuple.Create("closebox_MouseHOver", "closebox", Properties.Resources.Close_RollOver),
+					Tuple.Create("closebox_MouseHover", "closebox", Properties.Resources.Close_RollOver),
 					Tuple.Create("closebox_MouseClick", "closebox", Properties.Resources.Close_Click),
 				};
 				foreach (var state in states)
