@@ -319,7 +319,7 @@ namespace PingApps
 
             // Add a legend box at (0, 0) with horizontal layout, using 8 pts Arial font and a
             // transparent background.
-            ((LegendBox)c.addLegend(0, 0, false, "Arial", 8)).setBackground(Chart.Transparent);
+            c.addLegend(0, 0, false, "Arial", 8).setBackground(Chart.Transparent);
 
             // Add a title to the x axis
             c.xAxis().setTitle("Packets sent", "San Sariff", 9);
@@ -371,10 +371,9 @@ namespace PingApps
 		{
 			custommessagebox msgbox = new custommessagebox();
 			
-			DialogResult result =  new DialogResult();
 			msgbox.lbl_show.Text = lbltext;
 
-			result = msgbox.ShowDialog();
+			DialogResult result = msgbox.ShowDialog();
 
 			if (result == (System.Windows.Forms.DialogResult.OK))
 			{
@@ -517,7 +516,6 @@ namespace PingApps
 				
 				
 			}
-            IPHostEntry dnsname = null;
 
 		}
 
@@ -538,8 +536,6 @@ namespace PingApps
 
 			}
 			
-            IPHostEntry dnsname = null;
-     
 		}
 
 		/// <summary>
@@ -568,7 +564,6 @@ namespace PingApps
 		public void writeValuesToCsvFile()
 		{
 			string delim = ",";
-			string delimter = "";
 
 			string defFile = (Application.StartupPath + @"\List.csv");
 
@@ -596,7 +591,7 @@ namespace PingApps
 					string ttlcnt = row.Cells[5].Value.ToString();
 					string buffercnt = row.Cells[6].Value.ToString();
 					
-					string writeLine = HostName + delimter + delim + IpAddress + delimter + delim + RTT + delimter + delim + successcnt + delimter + delim + failedcnt + delimter + delim + ttlcnt + delim + buffercnt + delimter + delim + dateValue;
+					string writeLine = HostName + delim + IpAddress + delim + RTT + delim + successcnt + delim + failedcnt + delim + ttlcnt + delim + buffercnt + delim + dateValue;
 					
 					csvTxtWriter.WriteLine(writeLine);
 
@@ -612,7 +607,6 @@ namespace PingApps
 		public void writeThresholdValuesToCsvFile(string UserName, string IpAddress, string Rtt, string ttl)
 		{
 			string delim = ",";
-			string delimter = "";
 
 			string defFile = (Application.StartupPath + @"\ThresholdList.csv");
 
@@ -629,7 +623,7 @@ namespace PingApps
 
 				DateTime dateValue = DateTime.Now;
 
-				string writeLine = UserName + delimter + delim + IpAddress + delimter + delim + Rtt + delimter + delim + ttl + delimter + delim + dateValue + delimter;
+				string writeLine = UserName + delim + IpAddress + delim + Rtt + delim + ttl + delim + dateValue;
 
 					
 					csvTxtWriter.WriteLine(writeLine);
@@ -646,7 +640,6 @@ namespace PingApps
         public void writeFailedValuesToCsvFile(string UserName)
         {
             string delim = ",";
-            string delimter = "";
 
             string defFile = (Application.StartupPath + @"\FailedList.csv");
 
@@ -662,7 +655,7 @@ namespace PingApps
             {
                 DateTime dateValue = DateTime.Now; 
                 
-                string writeLine = UserName + delimter + delim + dateValue;
+                string writeLine = UserName + delim + dateValue;
 
                 csvTxtWriter.WriteLine(writeLine);
 
@@ -853,7 +846,7 @@ namespace PingApps
 
 				// Keeps the low 16 bits of the returned command.
 				iSelection &= 0xFFFF; 
-				PostMessage(this.Handle, iSelection, (IntPtr)0, (IntPtr)0); 
+				PostMessage(this.Handle, iSelection, IntPtr.Zero, IntPtr.Zero); 
 
                 switch (iSelection)
                 {
@@ -906,10 +899,8 @@ namespace PingApps
 		public bool isDestinationReachable(string hostName)
 		{
 
-            int Timeout = 1000;
             int addresslength = 32;
             byte[] pingpacket = new byte[addresslength];
-            bool Flag = false;
 
             string IP=null;
 
@@ -996,7 +987,6 @@ namespace PingApps
 		public bool IsNumeric(string value){
 
 			int count = 0;
-			bool digit = false;
 			if (string.IsNullOrEmpty(value))
             {
                 count = 0;
@@ -1082,9 +1072,7 @@ namespace PingApps
 				numericUpDown1.Enabled = false;
 				Stopbtn.Enabled = true;
 				startbtn.Enabled = false;
-				bool numeric;
 				Hashtable h;
-				double[] data = new double[sampleSize];
                 foreach (string hostname in newHostValueHash.Keys)
 				{
 					h = (Hashtable)newHostValueHash[hostname];
@@ -1092,17 +1080,15 @@ namespace PingApps
 					foreach (string key in h.Keys)
 					{
 						double[] roundtriptime = new double[sampleSize];
-						data = roundtriptime;
-						numeric = IsNumeric(key);
 
 						if(continuePing)
 						{
 							if (!(hostdoubleArray.Contains(key)))
-								hostdoubleArray.Add(key, data);
+								hostdoubleArray.Add(key, roundtriptime);
 
 
 							if (!(colorHash.Contains(key)))
-								colorHash.Add(key, (int)colourarray[count]);
+								colorHash.Add(key, colourarray[count]);
 							count++;
 						}
 						// Only the first IP of each host gets a series and a color.
@@ -1149,16 +1135,10 @@ namespace PingApps
 			string dnsName = null;
 
 
-			ArrayList RT = new ArrayList();
-			
 			int successCount = Convert.ToInt32(h["successCount"]);
             int failureCount = Convert.ToInt32(h["failureCount"]);
-            int totalCount = Convert.ToInt32(h["successCount"]);
 
-			ArrayList roundtriptime = new ArrayList();
-			roundtriptime = (ArrayList)h["RoundTripTime"];
-
-			ArrayList TTL = (ArrayList)h["TTL"];
+			ArrayList roundtriptime = (ArrayList)h["RoundTripTime"];
 
 			int bufferSize = Convert.ToInt32(h["bufferSize"]);
 			int ttlAverage = Convert.ToInt32(h["ttlAverage"]);
@@ -1172,8 +1152,6 @@ namespace PingApps
 			double[] labeldata = (double[])h["labeldata"];
 
 
-			string Fvalue = null;
-			string Xvalue = null;
 			string chartKey = null;
 
 			int gridIndex = Convert.ToInt16(h["gridIndex"]);
@@ -1236,10 +1214,9 @@ namespace PingApps
 
 			// Finds the chart key, which is the inner IP key of newHostValueHash equal to the
 			// result's hostName. chartKey stays null when nothing matches, and then no series is
-			// shifted below. Fvalue ends as the last DNS name of the matching inner table.
+			// shifted below.
 			foreach (string hostKey in newHostValueHash.Keys)
 			{
-				Xvalue = hostKey;
 				Hashtable hostHash = (Hashtable)newHostValueHash[hostKey];
 
 				if (hostHash != null)
@@ -1249,10 +1226,6 @@ namespace PingApps
 						if (ipKey.Equals(hostName))
 						{
 							chartKey = ipKey;
-							foreach (string dnsValue in hostHash.Values)
-							{
-								Fvalue = dnsValue;
-							}
 						}
 					}
 				}
@@ -1302,16 +1275,12 @@ namespace PingApps
                 {
                     DataGridViewRow row = dataGridView1.Rows[ii];
 
-                    string tmpkey;
-                    string dnsNameFromDataGrid = null;
-
                     // Rows are matched by the name as entered in column 0, not by grid index.
                     if (givenUserName.Equals(row.Cells[0].Value.ToString()))
                     {
-                        DataGridViewRow row1 = dataGridView1.Rows[ii];
                         // Values follow the grid's column order: host, IP, RTT, success, failed,
                         // TTL, buffer, status image. The buffer column always gets "32" here.
-                        row1.SetValues(givenUserName, chartKey, datapoints.ToString(), successCount.ToString(), failureCount.ToString(), ttlAverage.ToString(), "32", statusImage);
+                        row.SetValues(givenUserName, chartKey, datapoints.ToString(), successCount.ToString(), failureCount.ToString(), ttlAverage.ToString(), "32", statusImage);
                     }
                    
                 
@@ -1319,9 +1288,7 @@ namespace PingApps
               
              }
                 
-				double[] DataSeriesA = new double[sampleSize];
-
-				DataSeriesA = (double[])hostdoubleArray[chartKey];
+				double[] DataSeriesA = (double[])hostdoubleArray[chartKey];
 				
 				if (DataSeriesA != null)
 				{
@@ -1427,9 +1394,6 @@ namespace PingApps
 							}
 							else
 							{
-                                Int32 hostArraycount = hostArray.Count;
-
-
                                 // This test still allows an add when ten hosts are listed. The
                                 // callers' RowCount < 10 check is what blocks the eleventh row.
                                 if (hostArray.Count > sampleSize)
@@ -1456,7 +1420,6 @@ namespace PingApps
                                             // another entry.
                                             foreach (DictionaryEntry keyandvalue in hostArrayHash)
                                             {
-                                                string host = keyandvalue.Key.ToString();
                                                 string ipadd = keyandvalue.Value.ToString();
 
                                                 if(ipadd.Equals(hostName))
@@ -1525,9 +1488,6 @@ namespace PingApps
                     else
                     {
            
-
-                        Int32 hostArraycount = hostArray.Count;
-
 
                         if (hostArray.Count > sampleSize)
                         {
@@ -1824,8 +1784,7 @@ namespace PingApps
 
 		private void hostName_Enter(object sender, KeyPressEventArgs e)
 		{
-			// 13 is the Enter key.
-			if (e.KeyChar == (char)13)
+			if (e.KeyChar == (char)Keys.Enter)
 			{
 				if (timer1.Enabled)
 					custommessageboxdialog("Please stop the Ping Tool and \r\n enter the hostname");
@@ -1925,8 +1884,6 @@ namespace PingApps
 			{
 
 				Graphics g = e.Graphics;
-                Image status_image = PingApps.Properties.Resources.status_green;
-                Image status_image2 = PingApps.Properties.Resources.status_red;
 
 				dataGridView1.SuspendLayout();
 				if (e.RowIndex >= 0 && e.ColumnIndex == 7)
@@ -2002,7 +1959,7 @@ namespace PingApps
 
 							if (e.Value != null)
 							{
-								e.Graphics.DrawString((String)e.Value.ToString(),
+								e.Graphics.DrawString(e.Value.ToString(),
 									e.CellStyle.Font, Brushes.Black,
 									e.CellBounds.X + 15,
 									e.CellBounds.Y + 5, StringFormat.GenericDefault);
@@ -2083,13 +2040,6 @@ namespace PingApps
 			clearTraceTable();
             string hostName;
 
-            ArrayList traceData = new ArrayList();
-
-            Image traceMessageImage = PingApps.Properties.Resources.status_green;
-            Image traceMessageImage2 = PingApps.Properties.Resources.status_red;
-
-            string traceMessageImageTraceFail = "Trace Failed";
-
             if(String.IsNullOrEmpty(trace_cmb.Text))
             {
                 custommessageboxdialog("Please enter hostname");
@@ -2114,8 +2064,6 @@ namespace PingApps
         {
             Image traceMessageImage = PingApps.Properties.Resources.status_red;
             Image traceMessageImage2 = PingApps.Properties.Resources.status_green;
-
-            string traceMessageImageTraceFail = "Trace Failed";
 
             bool success = simplePing(hostName);
 
@@ -2174,9 +2122,6 @@ namespace PingApps
 
 		private void dataGridView1_CellContentClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
-			Image traceMessageImage = PingApps.Properties.Resources.status_red;
-			Image traceMessageImage2 = PingApps.Properties.Resources.status_green;
-
 			if (e.RowIndex > 0 && e.ColumnIndex == 0)
 			{
 
@@ -2293,8 +2238,6 @@ namespace PingApps
 			int widthColumn_5 = 99;
 			int initialheight = 25;
 			int rowheight = 25;
-
-			int count_Trace = 0;
 
 			tableLayoutPanel1.Controls.Clear();
 			tableLayoutPanel1.Refresh();
@@ -2725,7 +2668,6 @@ namespace PingApps
         
 		public void SaveAsBitmap(System.Windows.Forms.Control control, string fileName)
 		{
-			DateTime dateValue = DateTime.Now;
 			using (Graphics gr = control.CreateGraphics())
 			{
 				// The bitmap is one pixel larger than the control on each side, while only the
@@ -2734,7 +2676,6 @@ namespace PingApps
 				Bitmap bitmap = new Bitmap(control.Width + 1, control.Height + 1);
 
 				control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
-				string fileName2 = dateValue + fileName;
 				// Saved through a stream that File.Create opens, so the startup path is mapped the
 				// same way as for the other files.
 				using (FileStream stream = File.Create(fileName))
@@ -2750,7 +2691,6 @@ namespace PingApps
 		{
 
 			string delim = ";";
-			string delimter = "";
 			string defFile = Application.StartupPath + @"\ServerDetails.csv";
 
 			if (!File.Exists(defFile))
@@ -2772,7 +2712,6 @@ namespace PingApps
 				if (System.IO.File.Exists(fileName)) {
 
 					using (System.IO.StreamReader file = new System.IO.StreamReader(@"ServerDetails.csv")) {
-						int i = 0;
 						String[] ipValues = null;
 						String line = file.ReadLine();
 
@@ -2788,10 +2727,9 @@ namespace PingApps
 		private void email_lbl_Click(object sender, EventArgs e)
 		{
 			pingEmail thresholdConfig;
-			DialogResult result = new DialogResult();
 			thresholdConfig = new pingEmail();
 
-			result = thresholdConfig.ShowDialog();
+			DialogResult result = thresholdConfig.ShowDialog();
 
 			if (result == (DialogResult.OK))
 			{
@@ -2815,15 +2753,15 @@ namespace PingApps
 			Loading ins = new Loading();
 			clearTraceTable();
 
-			// Only Enter (13) starts a trace. Every other key press still clears the trace table
+			// Only Enter starts a trace. Every other key press still clears the trace table
 			// first, because clearTraceTable runs above unconditionally.
-			if (String.IsNullOrEmpty(trace_cmb.Text) && e.KeyChar == (char)13)
+			if (String.IsNullOrEmpty(trace_cmb.Text) && e.KeyChar == (char)Keys.Enter)
 			{
 				custommessageboxdialog("Please Enter hostname");
 
 				trace_cmb.Text = "";
 			}
-			else if (e.KeyChar == (char)13)
+			else if (e.KeyChar == (char)Keys.Enter)
 			{
 				value = trace_cmb.Text;
 				getTraceDetails(value);
@@ -2857,11 +2795,6 @@ namespace PingApps
 		
 		private void dataGridView1_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
-			Image traceMessageImage = PingApps.Properties.Resources.status_red;
-			Image traceMessageImage2 = PingApps.Properties.Resources.status_green;
-
-			string traceMessageImageTraceFail = "Trace Failed";
-
 			if (e.RowIndex >= 0 && e.ColumnIndex == 0)
 			{
 
@@ -2908,7 +2841,6 @@ namespace PingApps
 			int hours_d = dateValue.Hour;
 			int minutes_d = dateValue.Minute;
 			int seconds_d = dateValue.Second;
-			int miliseconds_d = dateValue.Millisecond;
 			
 			// traceHostName is non-null inside this block, so the empty-name branch below is never
 			// taken.
@@ -2953,10 +2885,9 @@ namespace PingApps
 		private void email_pbclick(object sender, EventArgs e)
 		{
 			pingEmail thresholdConfig;
-			DialogResult result = new DialogResult();
 			thresholdConfig = new pingEmail();
 
-			result = thresholdConfig.ShowDialog();
+			DialogResult result = thresholdConfig.ShowDialog();
 		}
 		
 		
@@ -3118,7 +3049,7 @@ namespace PingApps
             {
                 System.Diagnostics.Process.Start("http://www.vendor.example?plink=ping");
             }
-            catch (Exception e1)
+            catch (Exception)
             {
                 custommessageboxdialog("Error in launching the browser.");
             }
