@@ -45,8 +45,6 @@ namespace PingApps
         /// </summary>
         public void storeTraceValue()
         {
-            StringBuilder ip_SB = new StringBuilder();
-
             Ping pingSender = new Ping();
 
             PingOptions options = new PingOptions();
@@ -60,10 +58,6 @@ namespace PingApps
             options.Ttl = 1;
 
             int maxHops = 30;
-
-            int successCount = 0;
-
-            double[] data = new double[maxHops];
 
             String[] labels = new string[maxHops];
 
@@ -103,7 +97,7 @@ namespace PingApps
 
                 // With a small TTL the reply normally comes from an intermediate router as
                 // TtlExpired, and reply.Address holds that router's address.
-                PingReply reply = pingSender.Send(hostName, 5000, new byte[32], options);
+                PingReply reply = pingSender.Send(hostName, 5000, buffer, options);
 
                 // When no address comes back, the entry gets no ipAddress or rtl keys, and
                 // elapsedTime keeps the value from the previous hop.

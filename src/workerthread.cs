@@ -84,18 +84,6 @@ namespace PingApps
             byte[] buffer = new byte[bufferByteSize]; //bufferByteSize = 32
             int SUCCESS = 0;
             int FAILURE = 0;
-            int DROP = 0;
-
-            /* Thread safe variables  */
-            int iSuccess = 0;
-            int iFailure = 0;
-            int iDropped = 0;
-
-            long pingElapsedTime = 0;
-            long pingElapsedTimeMax = 10000;
-            long pingElapsedTimeMin = -1;
-
-            int badCounter = 0;
 
             int TTLtotal = 0;
 
@@ -109,10 +97,6 @@ namespace PingApps
              * _dataLabel - Holds the graph label of the ping*/
             double _dataObj = -1,
                 _dataLabel = -1;
-
-            ArrayList allsuccess = new ArrayList();
-            ArrayList allfailure = new ArrayList();
-            ArrayList alldropped = new ArrayList();
 
             /* ICMP sending code start */
             try
@@ -153,21 +137,15 @@ namespace PingApps
                     // so the first success is labelled 0, and counts this one in the same step.
                     _dataLabel = Interlocked.Increment(ref pingInstance) - 1;
 
-                    long dl = reply.RoundtripTime;
-
-                    bool chk = false;
-
                     /* Add the X - Axis data with Y - Axis data 
                      * to be plot in the curse view graph
                      * */
                     // Data that need to be plot in the graph. hostName being the X axis, 
                     // and the RTT being the Y axis
-                    _dataObj = (double)reply.RoundtripTime;
+                    _dataObj = reply.RoundtripTime;
 
                     // Arraylist has the round trip time 
                     roundTripTimeList.Add(reply.RoundtripTime.ToString());
-
-                    pingElapsedTime += reply.RoundtripTime;
 
                     // Only one reply is added, so ttlAverage carries that single reply's TTL.
                     TTLtotal += reply.Options.Ttl;
@@ -184,7 +162,7 @@ namespace PingApps
                     // of buffer.
                     if (bufferSize == -1)
                     {
-                        bufferSize = 32;
+                        bufferSize = bufferByteSize;
                     }
                 }
                 else if (reply.Status != IPStatus.Success)
@@ -207,11 +185,11 @@ namespace PingApps
 
                     if (bufferSize == -1)
                     {
-                        bufferSize = 32;
+                        bufferSize = bufferByteSize;
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // A ping that throws, for example for a name that does not resolve, counts as a
                 // failure. The thread waits a second; once badCount exceeds 3 the method returns
