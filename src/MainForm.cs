@@ -748,7 +748,6 @@ namespace PingApps
         {
             base.OnPaint(e);
             Graphics g = e.Graphics;
-            Pen myPen = new Pen(Color.Black);
             SolidBrush barBrush = new SolidBrush(Color.FromArgb(65, 71, 87));
             int H = this.Height;
             int W = this.Width;
@@ -768,7 +767,6 @@ namespace PingApps
             g.FillRectangle(barBrush, new Rectangle(0, 10, 20, H));
             g.FillRectangle(barBrush, new Rectangle(705, 0, 20, H));
             barBrush.Dispose();
-            myPen.Dispose();
             gp.Dispose();
         }
 	
